@@ -13,12 +13,11 @@ public class soundtrigger2 : MonoBehaviour
     }
 
     /// <summary>
-    /// GetButton stays true while Use is held, so the clip restarts every physics step any collider
-    /// stays inside.
+    /// Plays the clip once per component instance, on the first physics step Use is held inside.
     /// </summary>
     public virtual void OnTriggerStay(Collider other)
     {
-        if (ControlFreak2.CF2Input.GetButton("Use")) {
+        if (!hasPlayed && ControlFreak2.CF2Input.GetButton("Use")) {
             hasPlayed = true;
             gameObject.GetComponent<AudioSource>().PlayOneShot(openingSound);
         }

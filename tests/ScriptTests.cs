@@ -37,6 +37,19 @@ public class ScriptTests
     }
 
     [Fact]
+    public void Soundtrigger2PlaysOnceWhenUseIsHeld()
+    {
+        soundtrigger2 opener = door.AddComponent<soundtrigger2>();
+        opener.openingSound = new AudioClip { name = "open" };
+        opener.OnTriggerStay(null);
+        Assert.Equal("", output.ToString());
+        CF2Input.heldButtons.Add("Use");
+        opener.OnTriggerStay(null);
+        opener.OnTriggerStay(null);
+        Assert.Equal("plays open", output.ToString().Trim());
+    }
+
+    [Fact]
     public void EnumsKeepTheirStoredNumbers()
     {
         Assert.Equal("Idle Walking Trotting Running Jumping", string.Join(" ", Enumerable.Range(0, 5).Select(n => (CharacterState)n)));
